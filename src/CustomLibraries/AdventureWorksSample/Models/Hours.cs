@@ -1,0 +1,7 @@
+namespace OBLELOR.TF.Custom.AdventureWorksSample.Models
+{
+    public enum Hours
+    {
+        Vacation, Sick
+    }
+}
