@@ -16,9 +16,7 @@ namespace OBLELOR.TF.Custom.AdventureWorksSample.Facades
         {
             var products = new Dictionary<string, IList<IProduct>>();
 
-            var dbProducts = _productsReader.LoadProducts(categoryName);
-
-            foreach (var product in dbProducts)
+            foreach (var product in _productsReader.LoadProducts(categoryName))
             {
                 if (products.ContainsKey(product.SubCategory))
                 {
